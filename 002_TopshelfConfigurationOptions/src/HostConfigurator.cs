@@ -1,0 +1,7 @@
+namespace Topshelf.HostConfigurators
+{
+    public interface HostConfigurator
+    {
+        void AddServiceArgument(string name, string value);
+    }
+}

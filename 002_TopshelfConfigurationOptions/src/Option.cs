@@ -1,0 +1,10 @@
+namespace Topshelf.Options
+{
+    using HostConfigurators;
+
+
+    public interface Option
+    {
+        void ApplyTo(HostConfigurator configurator);
+    }
+}
